@@ -208,8 +208,13 @@ public class Gamemanager : MonoBehaviour {
 			HighScorepoints.text = hscoreturns.ToString ();
 		}
 
-		// Free mode shows no limit and no high score, and never resets score or combo here.
+		// Free mode shows no limit and no high score. Score and combo reset only on the first level,
+		// as in the other modes.
 		if (Menu.mode == 4) {
+			if (level == 1) {
+				cscore = 0;
+				combo = 0;
+			}
 			Turnstobeat.text = "";
 			Livestext.text = "";
 			Timer.text = "";
@@ -397,11 +402,13 @@ public class Gamemanager : MonoBehaviour {
 					hscoreturns = cscore;
 					HighScorepoints.text = hscoreturns.ToString ();
 				}
-				// Using up the turn limit on a match with pairs still left returns to the menu. A
-				// miss that uses up the limit goes to the Gameover scene instead.
+				// Using up the turn limit on a match with pairs still left ends the game, as a miss
+				// that uses it up does: the high scores are saved and passed on for the Gameover scene.
 				if (turns >= turnsleft) {
 					if (matches != 0) {
-						SceneManager.LoadScene ("Menu");
+						HSsave ();
+						Gameinformation.Hscoreturns = hscoreturns;
+						SceneManager.LoadScene ("Gameover");
 					}
 				}
 			} else if (Menu.mode == 4) {
@@ -512,6 +519,7 @@ public class Gamemanager : MonoBehaviour {
 				//if the player uses all of the turns for level, the gameover scene is loaded
 				if (turns >= turnsleft) {
 					HSsave ();
+					Gameinformation.Hscoreturns = hscoreturns;
 					SceneManager.LoadScene ("Gameover");
 				}
 			} else if (Menu.mode == 4) {
