@@ -80,7 +80,7 @@ public class JobTests
         Assert.Equal(21, Gameinformation.Lives);
 
         Assert.Contains("Livestext: Lives 21", player.Command("Nextlevel"));
-        while (player.scene == "Scene1")
+        for (int lives = 21; lives > 0; lives--)
         {
             Game.Turn(player, false);
         }
