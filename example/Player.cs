@@ -176,7 +176,10 @@ public class Player
         if (script is Gamemanager manager)
         {
             screen.AppendLine("cards: " + string.Join(" ", manager.cardss.Select(c =>
-                c.name + "=" + (Array.IndexOf(manager.cardface, c.GetComponent<Image>().sprite) + 1 is int face && face > 0 ? face.ToString() : "back"))));
+            {
+                int face = Array.IndexOf(manager.cardface, c.GetComponent<Image>().sprite) + 1;
+                return c.name + "=" + (face > 0 ? face.ToString() : "back");
+            })));
         }
         return screen.ToString();
     }
