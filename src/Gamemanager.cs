@@ -376,10 +376,7 @@ public class Gamemanager : MonoBehaviour {
 				// fifth.
 				if (combo >= 5) {
 					lives = lives + 1;
-					Text A = Livestext;
-					string Livestring = "Lives " + lives;
-					Livestext.text = Livestring;
-					A.text = Livestring;
+					Livestext.text = "Lives " + lives;
 				}
 				// The high score updates live during play but is only written to PlayerPrefs by
 				// HSsave.
