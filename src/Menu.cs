@@ -170,10 +170,6 @@ public class Menu : MonoBehaviour
         {
             Gameinformation.adtimer = 0;
         }
-        else
-        {
-            Gameinformation.adtimer = Gameinformation.adtimer;
-        }
     }
 
     public void instructionsbutton()
