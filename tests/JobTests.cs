@@ -5,11 +5,11 @@ using UnityEngine;
 using UnityEngine.Advertisements;
 using Xunit;
 
-// One test a job of ../shared/JOBS.md, each played through the console player.
+// One test a job of the game, each played through the console player.
 public class JobTests
 {
     [Fact]
-    public void J1_MainMenu()
+    public void MainMenu()
     {
         Player player = Game.Start();
         Assert.Contains("modeselect: If you don't skip the ad you will be rewarded with bonuses\nbuttons: start exit instructions\n", player.Screen());
@@ -26,7 +26,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J2_AdOncePerMenuVisit_RewardsLives()
+    public void AdOncePerMenuVisit_RewardsLives()
     {
         Player player = Game.Start();
         Assert.Contains("modeselect: Select the mode\nbuttons: lives time turns endless back\n", player.Command("start"));
@@ -43,7 +43,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J3_DealAndMatch()
+    public void DealAndMatch()
     {
         Player player = Game.Mode("endless");
         Assert.Contains("cards: card1=back card2=back card3=back card4=back\n", player.Screen());
@@ -69,7 +69,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J4_LivesMode()
+    public void LivesMode()
     {
         Player player = Game.Mode("lives", ShowResult.Skipped);
         Assert.Contains("Mode: Lives Mode\nLivestext: Lives 20", player.Screen());
@@ -89,7 +89,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J5_TimerMode()
+    public void TimerMode()
     {
         Player player = Game.Mode("time", ShowResult.Skipped);
         Assert.Contains("Mode: Timer Mode\nTimer: Timer\nTimercount: 15", player.Screen());
@@ -111,7 +111,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J6_TurnsMode_TurnsUsedUpOnAMiss()
+    public void TurnsMode_TurnsUsedUpOnAMiss()
     {
         Player player = Game.Mode("turns", ShowResult.Skipped);
         Assert.Contains("Turnstobeat: Turns to beat: 4", player.Screen());
@@ -130,7 +130,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J7_EndlessMode()
+    public void EndlessMode()
     {
         Player player = Game.Mode("endless");
         string screen = player.Screen();
@@ -144,7 +144,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J8_BetweenLevels()
+    public void BetweenLevels()
     {
         Player player = Game.Mode("lives");
         Game.Turn(player, true);
@@ -165,7 +165,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J9_PauseAndQuitPrompt()
+    public void PauseAndQuitPrompt()
     {
         Player player = Game.Mode("time");
         Assert.Contains("Yes is not shown", player.Command("Yes"));
@@ -189,7 +189,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J10_HighScores_TurnsUsedUpOnAMatch()
+    public void HighScores_TurnsUsedUpOnAMatch()
     {
         Player player = Game.Mode("turns", ShowResult.Skipped);
         for (int i = 0; i < 3; i++)
